@@ -1,0 +1,19 @@
+// Stands in for Unity's API: only the members that src/ calls.
+namespace UnityEngine;
+
+public class Object
+{
+}
+
+public class ScriptableObject : Object
+{
+    public static T CreateInstance<T>() where T : ScriptableObject, new()
+    {
+        return new T();
+    }
+}
+
+public static class Application
+{
+    public static string dataPath => System.IO.Path.GetFullPath("Assets");
+}
