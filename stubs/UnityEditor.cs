@@ -1,4 +1,4 @@
-// Stands in for Unity's API: only the members that src/ calls.
+// Stands in for Unity's API: just what src/ calls.
 using System.IO;
 using UnityEngine;
 

@@ -19,6 +19,7 @@ public class HostTests
         string output = Run("AssetBundle/AssetBundles Build");
         Assert.True(Directory.Exists("AssetBundles/PC"));
         Assert.Contains("./AssetBundles/PC", output);
+        Directory.Delete("AssetBundles", true);
     }
 
     [Fact]
